@@ -2,7 +2,6 @@ using System;
 using System.Web.UI;
 using System.Linq;
 using AssetManagementWeb.Library;
-using TreeScramble;
 using System.Web.UI.WebControls;
 using Telerik.Web.UI;
 using Microsoft.VisualBasic;

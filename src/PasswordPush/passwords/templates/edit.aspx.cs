@@ -5,14 +5,11 @@ using System.Web;
 using System.Web.UI;
 using System.Web.UI.HtmlControls;
 using System.Web.UI.WebControls;
-using DPBTemplates;
-using PasswordPush;
 using Telerik.Web.UI;
-using DPBHelpers;
 
 #endregion
 
-public partial class passwords_templates_edit : Page
+public partial class passwords_templates_edit
 {
     // CheckBox controls
     protected virtual System.Web.UI.WebControls.CheckBox GenericField5CheckBox { get; set; }

@@ -10,7 +10,7 @@ namespace ASP {
     /// Auto-generated class.
     /// </remarks>
     [global::System.Runtime.CompilerServices.CompilerGlobalScopeAttribute()]
-    public class passwords_templates_edit_aspx : global::passwords_templates_edit {
+    public partial class passwords_templates_edit_aspx : global::passwords_templates_edit {
         
         /// <summary>
         /// @__BuildControl__control288 expecting a RadComboBoxItemCollection.
