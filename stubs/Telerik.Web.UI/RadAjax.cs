@@ -8,6 +8,23 @@ namespace Telerik.Web.UI
 {
     public class RadAjaxPanel : Panel
     {
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            Unindented.Render(writer, () => base.RenderContents(writer));
+        }
+    }
+
+    // As Telerik's controls do, the containers write their contents without indenting them, so that
+    // a text area inside them gets back only the text it was given.
+    internal static class Unindented
+    {
+        public static void Render(HtmlTextWriter writer, System.Action render)
+        {
+            int indent = writer.Indent;
+            writer.Indent = 0;
+            render();
+            writer.Indent = indent;
+        }
     }
 
     public class AjaxSetting

@@ -117,8 +117,8 @@ namespace Telerik.Web.UI
                 RadPageView view = control as RadPageView;
                 if (view != null)
                     view.Style[HtmlTextWriterStyle.Display] = index++ == SelectedIndex ? "block" : "none";
-                control.RenderControl(writer);
             }
+            Unindented.Render(writer, () => base.RenderContents(writer));
         }
     }
 
@@ -126,6 +126,11 @@ namespace Telerik.Web.UI
     {
         public RadPageView() : base(HtmlTextWriterTag.Div)
         {
+        }
+
+        protected override void RenderContents(HtmlTextWriter writer)
+        {
+            Unindented.Render(writer, () => base.RenderContents(writer));
         }
     }
 }

@@ -16,6 +16,42 @@
                 __doPostBack('ctl00$BreadCrumb$ctl00$SaveCloseButton', '');
             }
         }
+
+        function showTextbox(labelId) {
+            var textbox = document.getElementById(labelId.replace(/Label$/, 'Textbox'));
+            document.getElementById(labelId).style.display = 'none';
+            textbox.style.display = '';
+            textbox.focus();
+        }
+
+        function hideTextbox(textboxId) {
+            var textbox = document.getElementById(textboxId);
+            var label = document.getElementById(textboxId.replace(/Textbox$/, 'Label'));
+            label.textContent = textbox.value;
+            textbox.style.display = 'none';
+            label.style.display = '';
+        }
+
+        function confirmFieldTypeChange(sender) {
+            return confirm('Changing the Field Type will clear the values of this field when you click on the Save button. Continue?');
+        }
+
+        function showFieldSettings(field, fieldType) {
+            var settings = { Password: '3', Select: '4', Radio: '5' };
+            for (var kind in settings)
+                document.querySelector('[id$="' + kind + 'Field' + field + 'Settings"]').style.display = settings[kind] == fieldType ? 'block' : 'none';
+        }
+
+        function showField1Settings(sender) { showFieldSettings(1, sender.value); }
+        function showField2Settings(sender) { showFieldSettings(2, sender.value); }
+        function showField3Settings(sender) { showFieldSettings(3, sender.value); }
+        function showField4Settings(sender) { showFieldSettings(4, sender.value); }
+        function showField5Settings(sender) { showFieldSettings(5, sender.value); }
+        function showField6Settings(sender) { showFieldSettings(6, sender.value); }
+        function showField7Settings(sender) { showFieldSettings(7, sender.value); }
+        function showField8Settings(sender) { showFieldSettings(8, sender.value); }
+        function showField9Settings(sender) { showFieldSettings(9, sender.value); }
+        function showField10Settings(sender) { showFieldSettings(10, sender.value); }
     </script>
 </asp:Content>
 
@@ -63,6 +99,64 @@
                                 <asset:PasswordListDetailsPage runat="server" ID="detailsPage"></asset:PasswordListDetailsPage>
                             </telerik:RadPageView>
             <!-- End of Personal Tab -->
+            <!-- Add/Reset Schedule Tab -->
+            <telerik:RadPageView ID="ResetSchedulePage" runat="server">
+                <div style="padding: 10px;">
+                <table class="mystyle">
+                    <tr><td style="width: 250px;">Reset Schedule</td><td>
+                        <telerik:RadComboBox ID="ResetExpiryDateList" runat="server" Skin="Metro" Width="320px" MaxHeight="220px" CausesValidation="false">
+                            <Items>
+                                <telerik:RadComboBoxItem Text="Add days to the Expiry Date" Value="1" />
+                                <telerik:RadComboBoxItem Text="Seasonal reset date" Value="2" />
+                                <telerik:RadComboBoxItem Text="Reset the Expiry Date" Value="3" />
+                            </Items>
+                        </telerik:RadComboBox></td></tr>
+                    <tr><td>Seasonal Dates</td><td>
+                        <telerik:RadComboBox ID="Seasonal_List_1" runat="server" Skin="Metro" Width="120px" MaxHeight="220px" CausesValidation="false">
+                            <Items>
+                                <telerik:RadComboBoxItem Text="2027-03-20" Value="2027-03-20" />
+                                <telerik:RadComboBoxItem Text="2027-06-21" Value="2027-06-21" />
+                                <telerik:RadComboBoxItem Text="2027-09-23" Value="2027-09-23" />
+                                <telerik:RadComboBoxItem Text="2027-12-21" Value="2027-12-21" />
+                            </Items>
+                        </telerik:RadComboBox>
+                        <telerik:RadComboBox ID="Seasonal_List_2" runat="server" Skin="Metro" Width="120px" MaxHeight="220px" CausesValidation="false">
+                            <Items>
+                                <telerik:RadComboBoxItem Text="2027-03-20" Value="2027-03-20" />
+                                <telerik:RadComboBoxItem Text="2027-06-21" Value="2027-06-21" />
+                                <telerik:RadComboBoxItem Text="2027-09-23" Value="2027-09-23" />
+                                <telerik:RadComboBoxItem Text="2027-12-21" Value="2027-12-21" />
+                            </Items>
+                        </telerik:RadComboBox>
+                        <telerik:RadComboBox ID="Seasonal_List_3" runat="server" Skin="Metro" Width="120px" MaxHeight="220px" CausesValidation="false">
+                            <Items>
+                                <telerik:RadComboBoxItem Text="2027-03-20" Value="2027-03-20" />
+                                <telerik:RadComboBoxItem Text="2027-06-21" Value="2027-06-21" />
+                                <telerik:RadComboBoxItem Text="2027-09-23" Value="2027-09-23" />
+                                <telerik:RadComboBoxItem Text="2027-12-21" Value="2027-12-21" />
+                            </Items>
+                        </telerik:RadComboBox>
+                        <telerik:RadComboBox ID="Seasonal_List_4" runat="server" Skin="Metro" Width="120px" MaxHeight="220px" CausesValidation="false">
+                            <Items>
+                                <telerik:RadComboBoxItem Text="2027-03-20" Value="2027-03-20" />
+                                <telerik:RadComboBoxItem Text="2027-06-21" Value="2027-06-21" />
+                                <telerik:RadComboBoxItem Text="2027-09-23" Value="2027-09-23" />
+                                <telerik:RadComboBoxItem Text="2027-12-21" Value="2027-12-21" />
+                            </Items>
+                        </telerik:RadComboBox></td></tr>
+                    <tr><td><asp:CheckBox ID="NotificationBasedOnDateCheckBox" runat="server" Text="Notification Based On Date" /></td><td>
+                        <asp:TextBox ID="txtDateNotificationDays" runat="server" Width="30px"></asp:TextBox> days before the reset, by
+                        <telerik:RadComboBox ID="cbDateNotificationFrequency" runat="server" Skin="Metro" Width="100px" MaxHeight="220px" CausesValidation="false">
+                            <Items>
+                                <telerik:RadComboBoxItem Text="Date" Value="1" />
+                                <telerik:RadComboBoxItem Text="Usage" Value="2" />
+                            </Items>
+                        </telerik:RadComboBox></td></tr>
+                    <tr><td><asp:CheckBox ID="NotificationBasedOnUsageCheckBox" runat="server" Text="Notification Based On Usage" /></td><td>
+                        <asp:TextBox ID="txtUsageNotificationDays" runat="server" Width="30px"></asp:TextBox> days up to the reset date</td></tr>
+                </table>
+                </div>
+            </telerik:RadPageView>
             <!-- Beginning of Customize Fields Tab -->
                             <telerik:RadPageView ID="CustomizeFieldsPage" runat="server">
                                 <asset:CustomizeFieldsPage id="CustomizeFieldsPage1" runat="server"></asset:CustomizeFieldsPage>
@@ -88,9 +182,9 @@
                 </td></tr>
                 <tr><td align="right">
                     <div style="margin-top: 6px;">
-                    <asp:LinkButton ID="SaveButton" runat="server" CssClass="stLink2">Save</asp:LinkButton>
-                    <asp:LinkButton ID="SaveCloseButton" runat="server" CssClass="stLink2" OnClientClick="return checkPageValid()">Save &amp; Close</asp:LinkButton>
-                    <asp:LinkButton ID="CancelButton" runat="server" CssClass="stLink2" CausesValidation="False">Cancel</asp:LinkButton>
+                    <asp:LinkButton ID="SaveButton" runat="server" CssClass="stLink2" OnClick="SaveButton_Click">Save</asp:LinkButton>
+                    <asp:LinkButton ID="SaveCloseButton" runat="server" CssClass="stLink2" OnClientClick="return checkPageValid()" OnClick="SaveCloseButton_Click">Save &amp; Close</asp:LinkButton>
+                    <asp:LinkButton ID="CancelButton" runat="server" CssClass="stLink2" CausesValidation="False" OnClick="CancelButton_OnClick">Cancel</asp:LinkButton>
                     </div>
                 </td></tr>
                 </table>

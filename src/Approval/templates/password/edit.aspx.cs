@@ -10,7 +10,8 @@ using System.Web;
 
 public partial class passwords_templates_edit : SecurePageBase
 {
-    private bool isSeasonal;
+    // Kept in the view state from the showing of the page to its postback.
+    private bool isSeasonal { get { return ViewState["isSeasonal"] as bool? == true; } set { ViewState["isSeasonal"] = value; ViewState.SetItemDirty("isSeasonal", true); } }
 
     protected override void OnInit(EventArgs e)
     {
@@ -293,11 +294,11 @@ public partial class passwords_templates_edit : SecurePageBase
 
         if (ResetExpiryDateList.SelectedValue == "1")
         {
-            list.AddDaysToExpiryDate = Conversions.ToDate(SetExpiryDate.Text).ToShortDateString();
+            list.AddDaysToExpiryDate = SetExpiryDate.Text;
         }
         else if (ResetExpiryDateList.SelectedValue == "2")
         {
-            list.AddDaysToExpiryDate = Conversions.ToDate(AddDaysToExpiryDate.Text).ToShortDateString();
+            list.AddDaysToExpiryDate = AddDaysToExpiryDate.Text;
 
             if (Seasonal_List_1.SelectedIndex == 0)
                 list.ResetExpiryDate = Conversions.ToDate(Seasonal_List_1.Text).ToShortDateString();
@@ -313,7 +314,7 @@ public partial class passwords_templates_edit : SecurePageBase
         }
         else if (ResetExpiryDateList.SelectedValue == "3")
         {
-            list.ResetExpiryDate = Conversions.ToDate(ResetExpiryDate.Text).ToShortDateString();
+            list.ResetExpiryDate = ResetExpiryDate.Text;
         }
 
         list.ResetScheduleCookie = Conversions.ToInteger(Conversions.ToBoolean(Interaction.IIf(Seasonal_List_1.SelectedIndex == 0, 1, 0)));
