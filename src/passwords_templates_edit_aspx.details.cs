@@ -189,17 +189,17 @@ namespace ASP
 
         private RadAjaxPanel __BuildControlNodeImagePanel()
         {
-            return NodeImagePanel = CreatePanel("NodeImagePanel");
+            return NodeImagePanel = CreateControl<RadAjaxPanel>("NodeImagePanel");
         }
 
         private RadAjaxPanel __BuildControlCodePagePanel()
         {
-            return CodePagePanel = CreatePanel("CodePagePanel");
+            return CodePagePanel = CreateControl<RadAjaxPanel>("CodePagePanel");
         }
 
         private RadAjaxPanel __BuildControlStrengthPolicyPanel()
         {
-            return StrengthPolicyPanel = AddCaptionedRows(CreatePanel("StrengthPolicyPanel"), IsMonoCasePasswordCheckBox = CreateCheckBox("IsMonoCasePasswordCheckBox", ""),
+            return StrengthPolicyPanel = AddCaptionedRows(CreateControl<RadAjaxPanel>("StrengthPolicyPanel"), IsMonoCasePasswordCheckBox = CreateCheckBox("IsMonoCasePasswordCheckBox", ""),
                 ForcePasswordChangeAfterResetCheckBox = CreateCheckBox("ForcePasswordChangeAfterResetCheckBox", ""), PasswordMinLength = CreateTextBox("PasswordMinLength", 30),
                 PasswordMaxLength = CreateTextBox("PasswordMaxLength", 30), PasswordMaxRepeatingChars = CreateTextBox("PasswordMaxRepeatingChars", 30),
                 PasswordMinNonAlphaChars = CreateTextBox("PasswordMinNonAlphaChars", 30), MaximumSequentialAttempts = CreateTextBox("MaximumSequentialAttempts", 30),
@@ -209,12 +209,12 @@ namespace ASP
 
         private RadAjaxPanel __BuildControlPasswordGeneratorPanel()
         {
-            return PasswordGeneratorPanel = AddCaptionedRows(CreatePanel("PasswordGeneratorPanel"), Password = CreateTextBox("Password", 300));
+            return PasswordGeneratorPanel = AddCaptionedRows(CreateControl<RadAjaxPanel>("PasswordGeneratorPanel"), Password = CreateTextBox("Password", 300));
         }
 
         private RadAjaxPanel __BuildControlRadAjaxPanel1()
         {
-            return RadAjaxPanel1 = AddChildren(CreatePanel("RadAjaxPanel1"), PasswordNotes = CreateNotesTextBox());
+            return RadAjaxPanel1 = AddChildren(CreateControl<RadAjaxPanel>("RadAjaxPanel1"), PasswordNotes = CreateNotesTextBox());
         }
 
         private LiteralControl __BuildControl__control228()

@@ -47,10 +47,7 @@ namespace ASP
 
         private Label CreateGenericFieldLabel(int field)
         {
-            Label label = new Label();
-            label.ApplyStyleSheetSkin(this);
-            label.ID = "GenericField" + field + "Label";
-            label.Text = "Generic Field " + field;
+            Label label = CreateLabel("GenericField" + field + "Label", "Generic Field " + field);
             label.CssClass = "GenField";
             label.Attributes["onclick"] = "showTextbox(this.id);";
             return label;

@@ -112,7 +112,7 @@ namespace ASP
 
         private RadAjaxPanel __BuildControlMainPanel()
         {
-            MainPanel = CreatePanel("MainPanel");
+            MainPanel = CreateControl<RadAjaxPanel>("MainPanel");
             MainPanel.Width = Unit.Percentage(100);
             MainPanel.Height = Unit.Percentage(100);
             MainPanel.CssClass = "mainPanel";
@@ -139,8 +139,7 @@ namespace ASP
 
         private RadTabStrip __BuildControlRadTabStrip1()
         {
-            RadTabStrip1 = new RadTabStrip();
-            RadTabStrip1.ID = "RadTabStrip1";
+            RadTabStrip1 = CreateControl<RadTabStrip>("RadTabStrip1");
             RadTabStrip1.MultiPageID = "RadMultiPage1";
             foreach (string text in new[] { "Details", "Add/Reset Schedule", "Customize Fields", "Guide" })
                 RadTabStrip1.Tabs.Add(new RadTab { Text = text });
@@ -150,8 +149,7 @@ namespace ASP
 
         private RadMultiPage __BuildControlRadMultiPage1()
         {
-            RadMultiPage1 = new RadMultiPage();
-            RadMultiPage1.ID = "RadMultiPage1";
+            RadMultiPage1 = CreateControl<RadMultiPage>("RadMultiPage1");
             RadMultiPage1.SelectedIndex = 0;
             RadMultiPage1.CssClass = "multiPage";
             return AddChildren(RadMultiPage1, "\r\n            <!-- Details Page -->\r\n            ", __BuildControlPasswordListDetailsPage(),
@@ -162,7 +160,7 @@ namespace ASP
 
         private RadPageView __BuildControlResetSchedulePage()
         {
-            ResetSchedulePage = CreatePageView("ResetSchedulePage");
+            ResetSchedulePage = CreateControl<RadPageView>("ResetSchedulePage");
             ResetExpiryDateList = CreateMetroComboBox("ResetExpiryDateList");
             ResetExpiryDateList.Items.Add(CreateComboBoxItem("Add days to the Expiry Date", "1", null));
             ResetExpiryDateList.Items.Add(CreateComboBoxItem("Seasonal reset date", "2", null));
@@ -193,8 +191,7 @@ namespace ASP
         {
             TrackingFields = CreateTextBox("TrackingFields", 0);
             TrackingFields.Attributes["style"] = "display: none;";
-            TrackingFields2 = new RadioButtonList();
-            TrackingFields2.ID = "TrackingFields2";
+            TrackingFields2 = CreateControl<RadioButtonList>("TrackingFields2");
             TrackingFields2.RepeatDirection = RepeatDirection.Horizontal;
             TrackingFields2.Items.Add(new ListItem("Show", "True"));
             TrackingFields2.Items.Add(new ListItem("Hide", "False"));
@@ -205,9 +202,8 @@ namespace ASP
 
         private RadPageView __BuildControlGuidePage()
         {
-            GuidePage = CreatePageView("GuidePage");
-            RadEditor1 = new RadEditor();
-            RadEditor1.ID = "RadEditor1";
+            GuidePage = CreateControl<RadPageView>("GuidePage");
+            RadEditor1 = CreateControl<RadEditor>("RadEditor1");
             RadEditor1.Skin = "Metro";
             RadEditor1.Height = Unit.Pixel(400);
             RadEditor1.Width = Unit.Pixel(1040);
@@ -218,8 +214,7 @@ namespace ASP
 
         private ValidationSummary __BuildControlValidationSummary1()
         {
-            ValidationSummary1 = new ValidationSummary();
-            ValidationSummary1.ID = "ValidationSummary1";
+            ValidationSummary1 = CreateControl<ValidationSummary>("ValidationSummary1");
             ValidationSummary1.Height = Unit.Pixel(67);
             ValidationSummary1.ShowMessageBox = true;
             ValidationSummary1.ShowSummary = false;
@@ -228,9 +223,7 @@ namespace ASP
 
         private LinkButton CreateLinkButton(string id, string text, System.EventHandler click)
         {
-            LinkButton button = new LinkButton();
-            button.ApplyStyleSheetSkin(this);
-            button.ID = id;
+            LinkButton button = CreateControl<LinkButton>(id);
             button.Text = text;
             button.CssClass = "stLink2";
             button.Click += click;
@@ -242,8 +235,7 @@ namespace ASP
 
         private RequiredFieldValidator CreateRequiredFieldValidator(string id, string controlToValidate, string errorMessage)
         {
-            RequiredFieldValidator validator = new RequiredFieldValidator();
-            validator.ID = id;
+            RequiredFieldValidator validator = CreateControl<RequiredFieldValidator>(id);
             validator.ControlToValidate = controlToValidate;
             validator.Display = ValidatorDisplay.None;
             validator.ErrorMessage = errorMessage;
@@ -253,8 +245,7 @@ namespace ASP
 
         private RegularExpressionValidator CreateRegularExpressionValidator(string id, string controlToValidate, string expression, string errorMessage)
         {
-            RegularExpressionValidator validator = new RegularExpressionValidator();
-            validator.ID = id;
+            RegularExpressionValidator validator = CreateControl<RegularExpressionValidator>(id);
             validator.ControlToValidate = controlToValidate;
             validator.Display = ValidatorDisplay.None;
             validator.ValidationExpression = expression;
@@ -262,35 +253,24 @@ namespace ASP
             return validator;
         }
 
-        private RadPageView CreatePageView(string id)
+        private T CreateControl<T>(string id) where T : WebControl, new()
         {
-            RadPageView view = new RadPageView();
-            view.ApplyStyleSheetSkin(this);
-            view.ID = id;
-            return view;
-        }
-
-        private RadAjaxPanel CreatePanel(string id)
-        {
-            RadAjaxPanel panel = new RadAjaxPanel();
-            panel.ID = id;
-            return panel;
+            T control = new T();
+            control.ApplyStyleSheetSkin(this);
+            control.ID = id;
+            return control;
         }
 
         private CheckBox CreateCheckBox(string id, string text)
         {
-            CheckBox checkBox = new CheckBox();
-            checkBox.ApplyStyleSheetSkin(this);
-            checkBox.ID = id;
+            CheckBox checkBox = CreateControl<CheckBox>(id);
             checkBox.Text = text;
             return checkBox;
         }
 
         private TextBox CreateTextBox(string id, int width)
         {
-            TextBox textBox = new TextBox();
-            textBox.ApplyStyleSheetSkin(this);
-            textBox.ID = id;
+            TextBox textBox = CreateControl<TextBox>(id);
             if (width > 0)
                 textBox.Width = Unit.Pixel(width);
             return textBox;
@@ -298,18 +278,14 @@ namespace ASP
 
         private Label CreateLabel(string id, string text)
         {
-            Label label = new Label();
-            label.ApplyStyleSheetSkin(this);
-            label.ID = id;
+            Label label = CreateControl<Label>(id);
             label.Text = text;
             return label;
         }
 
         private Image CreateInfoImage(string id, string toolTip)
         {
-            Image image = new Image();
-            image.ApplyStyleSheetSkin(this);
-            image.ID = id;
+            Image image = CreateControl<Image>(id);
             image.ImageUrl = "~/images/black-information-16.png";
             image.ToolTip = toolTip;
             image.Attributes["style"] = "width: 13px; height: 13px; border-style: none; margin-bottom: -2px;";

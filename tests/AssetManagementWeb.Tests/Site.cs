@@ -23,7 +23,7 @@ namespace AssetManagementWeb.Tests
         public static Site SignIn(string userId, string assetManId)
         {
             Site site = new Site();
-            site.Get("/signin.aspx?userID=" + userId + "&assetmanid=" + assetManId);
+            site.client.GetAsync(Url + "/signin.aspx?userID=" + userId + "&assetmanid=" + assetManId).Result.Dispose();
             return site;
         }
 
@@ -32,22 +32,21 @@ namespace AssetManagementWeb.Tests
             return "/Approval/templates/password/edit.aspx?id=" + template + query;
         }
 
-        public HttpResponseMessage Get(string path)
+        public string Open(string path, string linkedFrom = null)
         {
-            return client.GetAsync(Url + path).Result;
-        }
-
-        public string Open(string path)
-        {
-            HttpResponseMessage response = Get(path);
+            HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Get, Url + path);
+            if (linkedFrom != null)
+                request.Headers.Referrer = new Uri(linkedFrom);
+            HttpResponseMessage response = client.SendAsync(request).Result;
             response.EnsureSuccessStatusCode();
             return response.Content.ReadAsStringAsync().Result;
         }
 
-        // Opens the page, changes the named fields (null takes one out, as an unchecked box) and clicks a button.
-        public HttpResponseMessage Click(Guid template, string button, IDictionary<string, string> changes, string referrer = null)
+        // Opens the page, changes the named fields (null takes one out, as an unchecked box) and clicks a
+        // button, as a browser does.
+        public HttpResponseMessage Click(Guid template, string button, IDictionary<string, string> changes, string linkedFrom = null)
         {
-            Dictionary<string, string> form = Fields(Open(PagePath(template)));
+            Dictionary<string, string> form = Fields(Open(PagePath(template), linkedFrom));
             foreach (KeyValuePair<string, string> change in changes)
                 if (change.Value == null)
                     form.Remove(Prefix + change.Key);
@@ -56,8 +55,7 @@ namespace AssetManagementWeb.Tests
             form["__EVENTTARGET"] = Prefix + button;
             form["__EVENTARGUMENT"] = "";
             HttpRequestMessage request = new HttpRequestMessage(HttpMethod.Post, Url + PagePath(template)) { Content = new FormUrlEncodedContent(form) };
-            if (referrer != null)
-                request.Headers.Referrer = new Uri(referrer);
+            request.Headers.Referrer = new Uri(Url + PagePath(template));
             return client.SendAsync(request).Result;
         }
 

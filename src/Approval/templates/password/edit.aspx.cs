@@ -24,8 +24,11 @@ public partial class passwords_templates_edit : SecurePageBase
         {
             if (Security.IsAuthorized("Password.PasswordLists::Manage Password Lists") && Security.IsAuthorized(Session["assetmanid"].ToString(), "AssetMan", "1") == true && Security.HasAccessToClient(Session["userID"].ToString(), "Password") == true)
             {
-                if (this.Request.UrlReferrer != null)
+                if (this.Request.UrlReferrer != null && !IsPostBack)
+                {
                     ViewState.Add("PreviousUrl", this.Request.UrlReferrer.ToString());
+                    ViewState.SetItemDirty("PreviousUrl", true);
+                }
                 if (!IsPostBack)
                     Load_rt();
             }
