@@ -1,8 +1,5 @@
-using System;
 using System.Collections.Generic;
-using System.Configuration;
 using System.Linq;
-using System.Web;
 
 namespace AssetManagementWeb.Library
 {
@@ -12,14 +9,6 @@ namespace AssetManagementWeb.Library
         public static IEnumerable<string> ToHtmlSanitizer(this string definition)
         {
             return definition.Split(',').Select(tag => tag.Trim()).Where(tag => tag.Length > 0).ToList();
-        }
-    }
-
-    public class Global : HttpApplication
-    {
-        protected void Application_Start(object sender, EventArgs e)
-        {
-            Application["HtmlSanitizerDefinition"] = ConfigurationManager.AppSettings["HtmlSanitizerDefinition"] ?? "";
         }
     }
 }

@@ -38,14 +38,16 @@ namespace AssetManagementWeb.Tests
         [Fact]
         public void ShowsEveryStoredValueInItsField()
         {
-            Dictionary<string, string> fields = Site.Fields(site.Open(Site.PagePath(template)));
+            string html = site.Open(Site.PagePath(template));
+            Assert.Matches("<option value=\"2027-03-20\" selected=\"selected\">\\s*03/20/2027\\s*</option>", html);
+            Dictionary<string, string> fields = Site.Fields(html);
             Dictionary<string, string> expected = new Dictionary<string, string>
             {
                 { "PasswordList", "Windows Server Logins" }, { "IsMonoCasePasswordCheckBox", "on" }, { "PasswordMinLength", "8" },
                 { "PasswordMaxLength", "64" }, { "PasswordMaxRepeatingChars", "2" }, { "PasswordMinNonAlphaChars", "1" },
                 { "PreventPasswordReuse", "5" }, { "MaximumSequentialAttempts", "3" }, { "PasswordComplexityRequirementsList", "2" },
                 { "MinimumPasswordAgeLaterThanAdd", "1" }, { "MinimumPasswordAgeMaxCurrent", "30" }, { "MinimumPasswordUniqueAttempts", "4" },
-                { "ResetExpiryDateList", "2" }, { "AddDaysToExpiryDate", "90" }, { "ResetExpiryDate", "03/20/2027" },
+                { "ResetExpiryDateList", "2" }, { "AddDaysToExpiryDate", "90" }, { "ResetExpiryDate", "" },
                 { "Seasonal_List_1", "2027-03-20" }, { "Seasonal_List_2", "2027-06-21" }, { "Seasonal_List_4", "2027-12-21" },
                 { "NotificationBasedOnDateCheckBox", "on" }, { "txtDateNotificationDays", "1" }, { "cbDateNotificationFrequency", "1" },
                 { "NotificationBasedOnUsageCheckBox", "on" }, { "txtUsageNotificationDays", "10" }, { "RequiredFields", "Title" },

@@ -68,7 +68,7 @@ namespace AssetManagementWeb.Tests
                 Dictionary<string, string> attributes = Attributes(input.Groups[1].Value);
                 bool box = attributes.ContainsKey("type") && (attributes["type"] == "checkbox" || attributes["type"] == "radio");
                 if (attributes.ContainsKey("name") && !attributes.ContainsKey("disabled") && (!box || attributes.ContainsKey("checked")))
-                    fields[attributes["name"]] = attributes.ContainsKey("value") ? attributes["value"] : "on";
+                    fields[attributes["name"]] = attributes.ContainsKey("value") ? attributes["value"] : box ? "on" : "";
             }
             foreach (Match select in Regex.Matches(html, "<select([^>]*)>(.*?)</select>", RegexOptions.Singleline))
             {

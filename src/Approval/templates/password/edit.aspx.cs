@@ -104,7 +104,6 @@ public partial class passwords_templates_edit : SecurePageBase
 
             ResetExpiryDateList.SelectedValue = list.ResetScheduleID.ToString();
             AddDaysToExpiryDate.Text = list.AddDaysToExpiryDate.ToString();
-            ResetExpiryDate.Text = list.ResetExpiryDate.ToString();
             
 
             if (list.ResetScheduleCookie.ToString() == "1")
