@@ -114,6 +114,7 @@ namespace AssetManagementWeb.Tests
         [Fact]
         public void SaveOfASeasonalTemplateWithAChangedSeasonMovesItsResetDate()
         {
+            site.Click(template, "SaveButton", new Dictionary<string, string>());
             site.Click(template, "SaveButton", new Dictionary<string, string> { { "Seasonal_List_1", "2027-09-23" } });
             Assert.Equal(new DateTime(2027, 9, 23), Site.Value("SELECT ResetDate FROM PasswordTemplateReset WHERE MasterPasswordListID = @p0", template));
             Assert.Equal(0, Site.Value("SELECT ResetScheduleCookie FROM PasswordTemplate WHERE TemplateID = @p0", template));

@@ -319,7 +319,7 @@ public partial class passwords_templates_edit : SecurePageBase
             list.ResetExpiryDate = ResetExpiryDate.Text;
         }
 
-        list.ResetScheduleCookie = Conversions.ToInteger(Conversions.ToBoolean(Interaction.IIf(Seasonal_List_1.SelectedIndex == 0, 1, 0)));
+        list.ResetScheduleCookie = Conversions.ToInteger(Interaction.IIf(Seasonal_List_1.SelectedIndex == 0, 1, 0));
 
         if (NotificationBasedOnDateCheckBox.Checked == true)
             list.NotificationDays = Convert.ToInt16(txtDateNotificationDays.Text);
@@ -402,7 +402,7 @@ public partial class passwords_templates_edit : SecurePageBase
                 db.SubmitChanges();
 
                 // Toogle the order the Seasonal/Tax dates show.
-                list.ResetScheduleCookie = Conversions.ToInteger(Conversions.ToBoolean(Interaction.IIf(Seasonal_List_1.SelectedIndex == 0, 1, 0)));
+                list.ResetScheduleCookie = Conversions.ToInteger(Interaction.IIf(Seasonal_List_1.SelectedIndex == 0, 1, 0));
                 db.SubmitChanges();
             }
         }
