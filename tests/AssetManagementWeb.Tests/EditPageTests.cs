@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.Net;
 using System.Net.Http;
+using System.Text.RegularExpressions;
 using Xunit;
 
 namespace AssetManagementWeb.Tests
@@ -40,6 +41,7 @@ namespace AssetManagementWeb.Tests
         {
             string html = site.Open(Site.PagePath(template));
             Assert.Matches("<option value=\"2027-03-20\" selected=\"selected\">\\s*03/20/2027\\s*</option>", html);
+            Assert.Equal(2, Regex.Matches(html, "<option value=\"2027-03-20\">\\s*2027-03-20\\s*</option>").Count);
             Dictionary<string, string> fields = Site.Fields(html);
             Dictionary<string, string> expected = new Dictionary<string, string>
             {
@@ -81,6 +83,14 @@ namespace AssetManagementWeb.Tests
         {
             site.Click(template, "SaveButton", new Dictionary<string, string> { { "ResetExpiryDateList", "1" }, { "SetExpiryDate", "30" } });
             Assert.Equal("1|30", Site.Value("SELECT concat_ws('|', ResetScheduleID, AddDaysToExpiryDate) FROM PasswordTemplate WHERE TemplateID = @p0", template));
+        }
+
+        [Fact]
+        public void SaveKeepsADateNotificationOfMoreThanOneDay()
+        {
+            Site.Execute("UPDATE PasswordTemplate SET NotificationDays = 7 WHERE TemplateID = @p0", template);
+            site.Click(template, "SaveButton", new Dictionary<string, string>());
+            Assert.Equal((short)7, Site.Value("SELECT NotificationDays FROM PasswordTemplate WHERE TemplateID = @p0", template));
         }
 
         [Fact]

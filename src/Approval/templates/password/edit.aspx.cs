@@ -93,8 +93,6 @@ public partial class passwords_templates_edit : SecurePageBase
                     AddDaysToExpiryDate.Text = list.AddDaysToExpiryDate.ToString();
                     //  Seasonal_List_1 is hidden, and contains the resetdate
                     Seasonal_List_1.SelectedItem.Text = list.ResetExpiryDate.ToString();
-                    Seasonal_List_2.SelectedItem.Text = list.ResetExpiryDate.ToString();
-                    Seasonal_List_3.SelectedItem.Text = list.ResetExpiryDate.ToString();
                     Seasonal_List_4.SelectedItem.Text = list.ResetExpiryDate.ToString();
                     break;
                 case 3:
@@ -125,7 +123,7 @@ public partial class passwords_templates_edit : SecurePageBase
 
             }
 
-            if (list.NotificationDays.ToString() == "1")
+            if (list.NotificationDays != 0)
             {
                 NotificationBasedOnDateCheckBox.Checked = true;
                 txtDateNotificationDays.Enabled = true;
