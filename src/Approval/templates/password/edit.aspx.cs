@@ -30,7 +30,7 @@ public partial class passwords_templates_edit : SecurePageBase
                     ViewState.SetItemDirty("PreviousUrl", true);
                 }
                 if (!IsPostBack)
-                    Load_rt();
+                    Load_Data();
             }
             else
                 MainPanel.Visible = false;
@@ -48,15 +48,15 @@ public partial class passwords_templates_edit : SecurePageBase
     #endregion
 
     #region " Load Data "
-    protected void Load_rt()
+    protected void Load_Data()
     {
         // Bring back the record
         DataClassesDataContext db = new DataClassesDataContext();
 
-        string si = Request.QueryString["id"];
+        string templateId = Request.QueryString["id"];
 
         PasswordTemplate list = (from items in db.PasswordTemplates
-                                 where items.TemplateID == new Guid(si) && items.IsDeleted == false
+                                 where items.TemplateID == new Guid(templateId) && items.IsDeleted == false
                                  select items).SingleOrDefault();
 
         if (list != null)
@@ -261,10 +261,10 @@ public partial class passwords_templates_edit : SecurePageBase
         // Save Data
         DataClassesDataContext db = new DataClassesDataContext();
 
-        string si = Request.QueryString["id"];
+        string templateId = Request.QueryString["id"];
 
         PasswordTemplate list = (from items in db.PasswordTemplates
-                                 where items.TemplateID == new Guid(si) && items.IsDeleted == false
+                                 where items.TemplateID == new Guid(templateId) && items.IsDeleted == false
                                  select items).First();
 
         list.TemplateName = PasswordList.Text;
